@@ -15,6 +15,21 @@ namespace renbeZo.ValidationTypes.FormVersion.v152
     /// </summary>
     public partial class AdresaTrvBydl : ValidationSectionBase
     {
+        private string _Ulica;
+        private string _PSC;
+        private string _stat;
+        private string _statItemName;
+        private string _okres;
+        private string _okresNonCodeList;
+        private string _okresItemName;
+        private string _Obec;
+        private List<SekciaCisloFO> _SekciaCisloFO;
+        private string _ObecNonCodeList;
+        private string _ObecItemName;
+        private string _kraj;
+        private string _krajNonCodeList;
+        private string _krajItemName;
+
         /// <summary>
         /// Textfield 
         /// 	Type:    Ascii 

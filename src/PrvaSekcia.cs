@@ -13,6 +13,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v152
     /// </summary>
     public partial class PrvaSekcia : ValidationSectionBase
     {
+        private string _ZiadostOVydanieInstruktorskehoPreukazu;
+        private string _lblVolnyRiadok;
+
         /// <summary>
         /// Checkbox 
         /// 	Type:     

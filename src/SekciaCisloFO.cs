@@ -13,6 +13,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v152
     /// </summary>
     public partial class SekciaCisloFO : ValidationSectionBase
     {
+        private string _SupCisloFO;
+        private string _lbl_lomka1;
+        private string _OrientCisloFO;
+        private string _lbl_CisloFO;
+
         /// <summary>
         /// Line 
         /// 	Type:     

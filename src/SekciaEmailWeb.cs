@@ -14,6 +14,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v152
     /// </summary>
     public partial class SekciaEmailWeb : ValidationSectionBase
     {
+        private string _Email;
+        private string _Web;
+
         /// <summary>
         /// Textfield 
         /// 	Type:    Ascii 

@@ -14,6 +14,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v152
     /// </summary>
     public partial class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_PriezviskoFO : ValidationSectionBase
     {
+        private string _Priezvisko;
+
         /// <summary>
         /// Textfield 
         /// 	Type:    Ascii 

@@ -14,6 +14,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v152
     /// </summary>
     public partial class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulPM : ValidationSectionBase
     {
+        private string _TitulPM;
+        private string _TitulPMItemName;
+
         /// <summary>
         /// NonCodeList 
         /// 	Type:     

@@ -14,6 +14,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v152
     /// </summary>
     public partial class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulZM : ValidationSectionBase
     {
+        private string _TitulZM;
+        private string _TitulZMItemName;
+
         /// <summary>
         /// NonCodeList 
         /// 	Type:     

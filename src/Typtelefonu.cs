@@ -14,6 +14,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v152
     /// </summary>
     public partial class Typtelefonu : ValidationSectionBase
     {
+        private string _TypTel;
+        private string _TypTelItemName;
+        private string _Cislo;
+
         /// <summary>
         /// NonCodeList 
         /// 	Type:     

@@ -13,6 +13,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v152
     /// </summary>
     public partial class UdajeOPraxi : ValidationSectionBase
     {
+        private string _UdajeODoterajsejPraxiZiadatela;
+
         /// <summary>
         /// Checkbox 
         /// 	Type:     

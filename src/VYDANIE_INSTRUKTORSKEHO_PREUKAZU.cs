@@ -14,6 +14,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v152
     /// </summary>
     public partial class VYDANIE_INSTRUKTORSKEHO_PREUKAZU : ValidationSectionBase
     {
+        private List<PrvaSekcia> _PrvaSekcia;
+        private List<formatSekcia> _formatSekcia;
+        private List<UdajeOPraxi> _UdajeOPraxi;
+        private List<secPomocna1> _secPomocna1;
+
         /// <summary>
         /// SubSection 
         /// 	Type:     

@@ -14,6 +14,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v152
     /// </summary>
     public partial class formatSekcia : ValidationSectionBase
     {
+        private List<AdresaTrvBydl> _AdresaTrvBydl;
+        private List<sekciaKI> _sekciaKI;
+        private List<SekciaMenoPriezvisko> _SekciaMenoPriezvisko;
+
         /// <summary>
         /// SubSection 
         /// 	Type:     

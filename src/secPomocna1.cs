@@ -14,6 +14,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v152
     /// </summary>
     public partial class secPomocna1 : ValidationSectionBase
     {
+        private string _SuhlasSoSpravoanimOU;
+        private string _SuhlasSoSpravoanimOUItemName;
+
         /// <summary>
         /// Checkbox 
         /// 	Type:     

@@ -14,6 +14,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v152
     /// </summary>
     public partial class sekciaKI : ValidationSectionBase
     {
+        private List<Typtelefonu> _Typtelefonu;
+        private List<SekciaEmailWeb> _SekciaEmailWeb;
+
         /// <summary>
         /// SubSection 
         /// 	Type:     
